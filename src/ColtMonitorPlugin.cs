@@ -14,6 +14,9 @@ namespace Fenralor.ColtMonitor
     [BepInDependency("sodalite")]
     public partial class ColtMonitorPlugin : BaseUnityPlugin
     {
+        internal static readonly string BasePath;
+        internal static new ManualLogSource Logger;
+
         /// <summary>
         /// Resolved once per type from the plugin assembly's own file, so the asset bundle is
         /// looked up beside the plugin DLL rather than the game's working directory.
@@ -29,7 +32,7 @@ namespace Fenralor.ColtMonitor
         private void LoadAssets()
         {
             // Patches are applied before the bundle is registered.
-            Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "Fenralor.ColtMonitor");
+            new Harmony("Fenralor.ColtMonitor").PatchAll(Assembly.GetExecutingAssembly());
             OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "Fenralor.ColtMonitor", "", "", "coltmonitor", "");
         }
     }
